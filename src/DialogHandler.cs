@@ -44,14 +44,14 @@ namespace NAPLockedDownBrowser.Droid
         public override Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             Dialog.SetTitle("Authentication Required");
-            var view = inflater.Inflate(Resource.Layout.auth_dialog, container, false);
-            view.FindViewById<Button>(Resource.Id.authDialog_ok).Click += (sender, args) =>
+            var view = inflater.Inflate(Resource.Layout.LoginDialog, container, false);
+            view.FindViewById<Button>(Resource.Id.btnLogin).Click += (sender, args) =>
             {
                 // Entered values are saved to preferences and system properties before answering,
                 // so the next challenge can reuse them.
                 Dismiss();
-                var username = view.FindViewById<EditText>(Resource.Id.username).Text;
-                var password = view.FindViewById<EditText>(Resource.Id.password).Text;
+                var username = view.FindViewById<EditText>(Resource.Id.txtUsername).Text;
+                var password = view.FindViewById<EditText>(Resource.Id.txtPassword).Text;
                 AuthStorage.User = username;
                 AuthStorage.Password = password;
                 Helper.SetProxyAuthUsername(AuthStorage.User);
@@ -59,7 +59,7 @@ namespace NAPLockedDownBrowser.Droid
 
                 HttpAuthHandler.Proceed(username, password);
             };
-            view.FindViewById<Button>(Resource.Id.authDialog_cancel).Click += (sender, args) =>
+            view.FindViewById<Button>(Resource.Id.btnCancel).Click += (sender, args) =>
             {
                 Dismiss();
                 // Cancel ends the auth request, so the page fails to load instead of waiting.

@@ -1,9 +1,7 @@
 // Stand-in for Xamarin.Android: Android.Views and Android.Widget.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Graphics;

@@ -33,6 +33,7 @@ namespace Tests
             Assert.StartsWith("page: file:///android_asset/index.html?pages=settings\n", host.Step("tap nap://settings"));
             Assert.StartsWith("page: https://example.org/a\n", host.Step("tap https://example.org/a"));
             Assert.EndsWith("\ndialog: Quit NAP Browser | Are you sure you want to quit? | buttons: Quit, Cancel", host.Step("tap NAP://Quit"));
+            Assert.Equal(1.0f, Stubs.Device.TopDialog.Window.Attributes.DimAmount);
             Assert.Equal("page: https://example.org/a\npinned: Pinned\ncontent height: 1794", host.Step("click Cancel"));
         }
 

@@ -27,10 +27,11 @@ namespace Android.App
     {
         FrameLayout content;
         FragmentManager fragmentManager;
+        LayoutInflater layoutInflater;
 
         public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager(this);
 
-        public LayoutInflater LayoutInflater => new LayoutInflater(this);
+        public LayoutInflater LayoutInflater => layoutInflater ??= new LayoutInflater(this);
 
         public IWindowManager WindowManager { get; } = new WindowManagerImpl();
 

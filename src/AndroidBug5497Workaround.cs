@@ -16,6 +16,7 @@ namespace NAPLockedDownBrowser.Droid
         // To use this class, simply invoke assistActivity() on an Activity that already has its content view set.
         private readonly View _mChildOfContent;
         private int _usableHeightPrevious;
+        private int _usableHeightWithoutKeyboard;
         private FrameLayout.LayoutParams _frameLayoutParams;
 
         /// <summary>
@@ -46,7 +47,9 @@ namespace NAPLockedDownBrowser.Droid
             if (usableHeightNow != _usableHeightPrevious)
             {
                 var usableHeightSansKeyboard = _mChildOfContent.RootView.Height - softButtonsHeight;
-                int heightDifference = usableHeightSansKeyboard - _usableHeightPrevious;
+                // Measured against the height with the keyboard hidden, not the last height, so a
+                // keyboard that changes height while open gives the same offset.
+                int heightDifference = usableHeightSansKeyboard - _usableHeightWithoutKeyboard;
                 int heightDifference2 = usableHeightSansKeyboard - usableHeightNow;
                 // A loss of more than a quarter of the screen is taken as the keyboard, e.g. 1920
                 // high and 1100 visible gives 820 > 480.
@@ -62,6 +65,7 @@ namespace NAPLockedDownBrowser.Droid
                 {
                     // Keyboard probably just became hidden
                     _frameLayoutParams.Height = usableHeightSansKeyboard;
+                    _usableHeightWithoutKeyboard = usableHeightNow;
                 }
                 _mChildOfContent.RequestLayout();
                 // Stored after resizing so the next layout with the same height does nothing.

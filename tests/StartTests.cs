@@ -54,6 +54,7 @@ namespace Tests
 
             Assert.EndsWith("pinned: Pinned\ncontent height: 1920", host.Screen());
             Assert.EndsWith("content height: 1221", host.Step("keyboard 700"));
+            Assert.EndsWith("content height: 1121", host.Step("keyboard 800"));
             Assert.EndsWith("content height: 1920", host.Step("keyboard 0"));
         }
 

@@ -35,7 +35,7 @@ namespace NAPLockedDownBrowser.Droid
             var softButtonsHeight = GetSoftButtonsbarHeight(windowManager);
             var content = (FrameLayout)activity.FindViewById(Android.Resource.Id.Content);
             _mChildOfContent = content.GetChildAt(0);
-            _mChildOfContent.ViewTreeObserver.GlobalLayout += (sender, e) => possiblyResizeChildOfContent(softButtonsHeight); ;
+            _mChildOfContent.ViewTreeObserver.GlobalLayout += (sender, e) => possiblyResizeChildOfContent(softButtonsHeight);
             _frameLayoutParams = (FrameLayout.LayoutParams)_mChildOfContent.LayoutParameters;
         }
 
@@ -88,7 +88,7 @@ namespace NAPLockedDownBrowser.Droid
         /// <returns></returns>
         private int GetSoftButtonsbarHeight(IWindowManager windowManager)
         {
-            if ((int)global::Android.OS.Build.VERSION.SdkInt >= (int)global::Android.OS.BuildVersionCodes.Lollipop)//output of current device sdk
+            if (global::Android.OS.Build.VERSION.SdkInt >= global::Android.OS.BuildVersionCodes.Lollipop)//output of current device sdk
             {
                 DisplayMetrics metrics = new DisplayMetrics();
 

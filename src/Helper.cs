@@ -48,7 +48,7 @@ namespace NAPLockedDownBrowser.Droid
         /// <param name="webView"></param>
         public static void ShowQuitDialog(global::Android.Webkit.WebView webView)
         {
-            Context currentContext = (webView).Context;
+            Context currentContext = webView.Context;
             var builder = new AlertDialog.Builder(currentContext, AlertDialog.ThemeDeviceDefaultLight);
             builder.SetTitle("Quit NAP Browser");
             builder.SetMessage("Are you sure you want to quit?");
@@ -150,11 +150,9 @@ namespace NAPLockedDownBrowser.Droid
         /// <returns></returns>
         public static bool isAppInLockTaskMode(ActivityManager ActivityManager)
         {
-            var ctx = global::Android.App.Application.Context;
-
             // From API 23 the three-state LockTaskModeState is used; on 21 and 22 only the boolean
             // IsInLockTaskMode exists.
-            if (global::Android.OS.Build.VERSION.SdkInt >= (global::Android.OS.BuildVersionCodes.M))//output of current device sdk
+            if (global::Android.OS.Build.VERSION.SdkInt >= global::Android.OS.BuildVersionCodes.M)//output of current device sdk
             {
                 // Pinned or locked both count as on and latch PinModeOn; a later None check never
                 // resets it.
@@ -165,7 +163,7 @@ namespace NAPLockedDownBrowser.Droid
                     return false;
                 return true;
             }
-            if (global::Android.OS.Build.VERSION.SdkInt >= (global::Android.OS.BuildVersionCodes.Lollipop) && (int)global::Android.OS.Build.VERSION.SdkInt < (int)global::Android.OS.BuildVersionCodes.M)
+            if (global::Android.OS.Build.VERSION.SdkInt >= global::Android.OS.BuildVersionCodes.Lollipop && global::Android.OS.Build.VERSION.SdkInt < global::Android.OS.BuildVersionCodes.M)
             {
                 if (ActivityManager.IsInLockTaskMode)
                     PinModeOn = true;
